@@ -8,8 +8,6 @@ namespace WordFlash
 {
     public partial class MainForm : Form
     {
-        bool microFormOpen = false;
-
         /// <summary>
         /// Two-step card with the word shown first. The first call shows the word and sound. The
         /// second call adds the meaning and sentence, then moves the index on. The flags carry the
@@ -351,14 +349,6 @@ namespace WordFlash
                 }
             }
         }
-
-        #region FormCode
-        public MainForm()
-        {
-            InitializeComponent();
-        }
-     
-        #endregion
 
         /// <summary>
         /// The opacity is pushed to the small window as well, so that both forms match. The flag

@@ -12,37 +12,6 @@ namespace WordFlash
     /// </summary>
     public partial class MainForm : Form
     {
-        public Dictionary<string, WordContent> WordDic;
-        public string ReadLineBuffer; 
-
-        public int TotalDicIndex;
-       
-        public string OPFile;
-        public string SVFile;
-
-        public int MaxDBIndex;
-
-        public int NoTotalProblems;
-
-        public int AutoPauseTime;
-
-        public string CurQAAnsWord;
-        public string CurQAAnsMeaning;
-
-        public bool nonNumberEntered;
-
-        public int[] MarkLocationList;
-        public char[] CharList;
-
-        public string CurHangmanWord;
-        public int CurHangmanTotalLife;
-        public int CurHangmanMiss;
-        public int CurHangmanMark;
-
-        MicroFlashCard myMicroFlashCard;
-        public bool microFormOpen;
-
-
         /// <summary>
         /// With tEnableAll true, resets all 26 letter keys to enabled and light and ignores tNKey.
         /// Otherwise it greys out and disables the key for tNKey, then scores it as a guess.
