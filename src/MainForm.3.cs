@@ -688,10 +688,9 @@ namespace WordFlash
                 // The grid is refreshed before writing, so cell 6 (printed as a percentage)
                 // reflects the latest counts.
                 UpdateWordList(true);
-                SVFile = saveFileDialog1.FileName;
 
                 // Overwrites any existing file and writes UTF-16 text, so non-ASCII words survive.
-                using (StreamWriter outputFile = new StreamWriter(SVFile, false, Encoding.Unicode))
+                using (StreamWriter outputFile = new StreamWriter(saveFileDialog1.FileName, false, Encoding.Unicode))
                 {
                     // Only the first NoTotalProblems rows are written, not the whole list. This
                     // assumes the grid has at least that many rows.

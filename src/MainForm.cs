@@ -474,10 +474,7 @@ namespace WordFlash
                     // Open file.
                     OPFile = ofd.FileName;
                     FileInfo fi2 = new FileInfo(OPFile);
-                    // Form.ActiveForm is null when no form of this application has focus. The
-                    // exception is then caught below and shown as a file error, even if the dialog
-                    // returned a path.
-                    Form.ActiveForm.Text = "WordFlash 2008 @ " + fi2.Name.ToString();
+                    this.Text = "WordFlash 2008 @ " + fi2.Name.ToString();
 
                     int tDBCount = 0;
 
@@ -805,9 +802,7 @@ namespace WordFlash
                 // Save the new file.
                 SVFile = sfd.FileName;
                 FileInfo fi2 = new FileInfo(SVFile);
-                // This has the same null risk from Form.ActiveForm as on open. There is no catch
-                // in this method.
-                Form.ActiveForm.Text = "WordFlash 2008 @ " + fi2.Name.ToString();
+                this.Text = "WordFlash 2008 @ " + fi2.Name.ToString();
                 using (StreamWriter SaveFile = new StreamWriter(SVFile, false, Encoding.Unicode))
                 {
                     foreach (KeyValuePair<string, WordContent> tPair in WordDic)
