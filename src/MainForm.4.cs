@@ -903,8 +903,7 @@ lbl_HangS.BackColor=tmpColor;
 
 
         /// <summary>
-        /// Quiz answers A to E only fire while the matching hangman letter key is enabled, so this
-        /// depends on the state of the hangman keys.
+        /// Quiz answers A to E only fire while the matching answer button is enabled.
         /// </summary>
         private void SimKeyQAPress(string tString)
         {
@@ -912,23 +911,23 @@ lbl_HangS.BackColor=tmpColor;
             {
 
                 case "A":
-                    if (lbl_HangA.Enabled)
+                    if (btnQA_A.Enabled)
                         btnQA_A_Click(null, null);
                     break;
                 case "B":
-                    if (lbl_HangB.Enabled)
+                    if (btnQA_B.Enabled)
                         btnQA_B_Click(null, null);
                     break;
                 case "C":
-                    if (lbl_HangC.Enabled)
+                    if (btnQA_C.Enabled)
                         btnQA_C_Click(null, null);
                     break;
                 case "D":
-                    if (lbl_HangD.Enabled)
+                    if (btnQA_D.Enabled)
                         btnQA_D_Click(null, null);
                     break;
                 case "E":
-                    if (lbl_HangE.Enabled)
+                    if (btnQA_E.Enabled)
                         btnQA_E_Click(null, null);
                     break;
             }
