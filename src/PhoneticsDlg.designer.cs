@@ -30,6 +30,7 @@ namespace WordFlash
             this.ClientSize = new System.Drawing.Size(430, 80);
             this.Controls.Add(this.flpSymbols);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Phonetic symbols";
             this.ResumeLayout(false);
         }
