@@ -19,9 +19,38 @@ namespace WordFlash.Tests
     {
         private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
+        // Answers still to give, and whether a dialog came that no test asked for.
+        private static Queue<string> Pending = new Queue<string>();
+        private static bool Unexpected;
+
+        /// <summary>
+        /// Shows a new MainForm, so its Load runs, with a timer that answers its dialogs: the
+        /// pending answers in order, and any other dialog with Cancel, No or OK.
+        /// </summary>
         public static MainForm Start()
         {
             MainForm form = new MainForm();
+            Pending.Clear();
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                List<Form> forms = new List<Form>();
+                foreach (Form open in Application.OpenForms)
+                    forms.Add(open);
+                foreach (Form open in forms)
+                {
+                    if (open is MainForm || open is MicroFlashCard || open is PhoneticsDlg)
+                        continue;
+                    if (Pending.Count > 0 && TryAnswer(open, Pending.Peek()))
+                        Pending.Dequeue();
+                    else if (Pending.Count == 0 && (TryAnswer(open, "Cancel") || TryAnswer(open, "No") || TryAnswer(open, "OK")))
+                        Unexpected = true;
+                    return;
+                }
+            };
+            timer.Start();
+            form.Disposed += delegate { timer.Dispose(); };
             form.Show();
             Application.DoEvents();
             return form;
@@ -90,37 +119,16 @@ namespace WordFlash.Tests
 
         /// <summary>
         /// Runs the action and answers the modal dialogs it opens, in order: a button's text
-        /// ("Yes", "No", "OK"), or a file path for a file dialog. Fails when a dialog was not asked.
+        /// ("Yes", "No", "OK"), or a file path for a file dialog. Fails when a dialog was not asked,
+        /// or when another one came.
         /// </summary>
         public static void Answer(Action action, params string[] answers)
         {
-            Queue<string> queue = new Queue<string>(answers);
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += delegate
-            {
-                List<Form> forms = new List<Form>();
-                foreach (Form open in Application.OpenForms)
-                    forms.Add(open);
-                foreach (Form open in forms)
-                {
-                    if (queue.Count > 0 && !(open is MainForm) && TryAnswer(open, queue.Peek()))
-                    {
-                        queue.Dequeue();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            Assert.Empty(queue);
+            Pending = new Queue<string>(answers);
+            Unexpected = false;
+            action();
+            Assert.Empty(Pending);
+            Assert.False(Unexpected);
         }
 
         private static bool TryAnswer(Control dialog, string answer)
