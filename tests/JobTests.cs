@@ -43,7 +43,7 @@ namespace WordFlash.Tests
             {
                 TextBox find = Ui.Get<TextBox>(form, "tbFind");
                 find.Text = "cat";
-                Ui.Call(form, "tbFind_KeyDown", find, new KeyEventArgs(Keys.Return));
+                Ui.Raise(find, "OnKeyDown", new KeyEventArgs(Keys.Return));
                 Assert.Equal("a pet", Ui.Get<TextBox>(form, "tbMeaning").Text);
 
                 find.Text = "cow";
@@ -52,7 +52,7 @@ namespace WordFlash.Tests
 
                 DataGridView grid = Ui.Get<DataGridView>(form, "WordList");
                 grid.CurrentCell = grid.Rows[3].Cells[0];
-                Ui.Call(form, "WordList_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 3));
+                Ui.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 3));
                 Assert.Equal("dog", Ui.Get<TextBox>(form, "tbWord").Text);
                 Assert.Equal("The dog barks.", Ui.Get<TextBox>(form, "tbSentence").Text);
             }

@@ -61,13 +61,8 @@ namespace WordFlash.Tests
             return (T)owner.GetType().GetField(name, Any).GetValue(owner);
         }
 
-        public static object Call(object owner, string name, params object[] args)
-        {
-            return owner.GetType().GetMethod(name, Any).Invoke(owner, args);
-        }
-
         /// <summary>
-        /// Raises an event of a control that has no PerformClick, such as Click or DoubleClick.
+        /// Raises an event through its On... method, for events that have no PerformClick.
         /// </summary>
         public static void Raise(object control, string onEvent, EventArgs args = null)
         {
@@ -169,7 +164,7 @@ namespace WordFlash.Tests
         /// </summary>
         public static string File(string extension, params string[] lines)
         {
-            string path = Path.Combine(Path.GetTempPath(), "wordflash-" + Guid.NewGuid().ToString("N") + extension);
+            string path = NewPath(extension);
             System.IO.File.WriteAllLines(path, lines, Encoding.Unicode);
             return path;
         }
