@@ -632,7 +632,7 @@ namespace WordFlash
             {
                 // In the two-step modes the index is not moved here. The display method moves it
                 // only after the second step, so the same index is shown twice.
-                if (CurFCIndex < NoTotalProblems)
+                if (CurFCIndex < NoTotalProblems && CurFCIndex >= 0)
                 {
                     ShowWordFCWordFirst(CurFCIndex, true);
                 }
@@ -644,7 +644,7 @@ namespace WordFlash
             }
             else if (rbFCMeanFirst.Checked)
             {
-                if (CurFCIndex < NoTotalProblems)
+                if (CurFCIndex < NoTotalProblems && CurFCIndex >= 0)
                 {
                     ShowWordFCMeanFirst(CurFCIndex, true);
                 }
@@ -658,6 +658,12 @@ namespace WordFlash
 
         public void ShowFCPrevious()
         {
+            // As in ShowFCNext, an empty list has no row to wrap to.
+            if (TotalDicIndex <= 0)
+            {
+                return;
+            }
+
             if (rbFCModeShowAll.Checked)
             {
                 CurFCIndex--;

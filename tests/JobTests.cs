@@ -197,6 +197,10 @@ namespace WordFlash.Tests
                 Ui.Tab(form, 2);
                 Assert.Equal("apple", Ui.Get<Label>(form, "lblFCWord").Text);
                 Assert.Equal("", Ui.Get<TextBox>(form, "tbFCMeaning").Text);
+                // Back past the first card, then on again: the cards start over at the first.
+                Ui.Click(form, "btnFCPrevious");
+                Ui.Click(form, "btnFCNext");
+                Assert.Equal("apple", Ui.Get<Label>(form, "lblFCWord").Text);
                 Ui.Click(form, "btnFCNext");
                 Assert.Equal("a fruit", Ui.Get<TextBox>(form, "tbFCMeaning").Text);
                 Ui.Click(form, "btnFCNext");
