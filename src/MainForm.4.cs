@@ -820,82 +820,108 @@ lbl_HangS.BackColor=tmpColor;
             switch (tString)
             {
                 case "A":
-                    lbl_HangA_Click(null, null);
+                    if (lbl_HangA.Enabled)
+                        lbl_HangA_Click(null, null);
                     break;
                 case "B":
-                    lbl_HangB_Click(null, null);
+                    if (lbl_HangB.Enabled)
+                        lbl_HangB_Click(null, null);
                     break;
                 case "C":
-                    lbl_HangC_Click(null, null);
+                    if (lbl_HangC.Enabled)
+                        lbl_HangC_Click(null, null);
                     break;
                 case "D":
-                    lbl_HangD_Click(null, null);
+                    if (lbl_HangD.Enabled)
+                        lbl_HangD_Click(null, null);
                     break;
                 case "E":
-                    lbl_HangE_Click(null, null);
+                    if (lbl_HangE.Enabled)
+                        lbl_HangE_Click(null, null);
                     break;
                 case "F":
-                    lbl_HangF_Click(null, null);
+                    if (lbl_HangF.Enabled)
+                        lbl_HangF_Click(null, null);
                     break;
                 case "G":
-                    lbl_HangG_Click(null, null);
+                    if (lbl_HangG.Enabled)
+                        lbl_HangG_Click(null, null);
                     break;
                 case "H":
-                    lbl_HangH_Click(null, null);
+                    if (lbl_HangH.Enabled)
+                        lbl_HangH_Click(null, null);
                     break;
                 case "I":
-                    lbl_HangI_Click(null, null);
+                    if (lbl_HangI.Enabled)
+                        lbl_HangI_Click(null, null);
                     break;
                 case "J":
-                    lbl_HangJ_Click(null, null);
+                    if (lbl_HangJ.Enabled)
+                        lbl_HangJ_Click(null, null);
                     break;
                 case "K":
-                    lbl_HangK_Click(null, null);
+                    if (lbl_HangK.Enabled)
+                        lbl_HangK_Click(null, null);
                     break;
                 case "L":
-                    lbl_HangL_Click(null, null);
+                    if (lbl_HangL.Enabled)
+                        lbl_HangL_Click(null, null);
                     break;
                 case "M":
-                    lbl_HangM_Click(null, null);
+                    if (lbl_HangM.Enabled)
+                        lbl_HangM_Click(null, null);
                     break;
                 case "N":
-                    lbl_HangN_Click(null, null);
+                    if (lbl_HangN.Enabled)
+                        lbl_HangN_Click(null, null);
                     break;
                 case "O":
-                    lbl_HangO_Click(null, null);
+                    if (lbl_HangO.Enabled)
+                        lbl_HangO_Click(null, null);
                     break;
                 case "P":
-                    lbl_HangP_Click(null, null);
+                    if (lbl_HangP.Enabled)
+                        lbl_HangP_Click(null, null);
                     break;
                 case "Q":
-                    lbl_HangQ_Click(null, null);
+                    if (lbl_HangQ.Enabled)
+                        lbl_HangQ_Click(null, null);
                     break;
                 case "R":
-                    lbl_HangR_Click(null, null);
+                    if (lbl_HangR.Enabled)
+                        lbl_HangR_Click(null, null);
                     break;
                 case "S":
-                    lbl_HangS_Click(null, null);
+                    if (lbl_HangS.Enabled)
+                        lbl_HangS_Click(null, null);
                     break;
                 case "T":
-                    lbl_HangT_Click(null, null);
+                    if (lbl_HangT.Enabled)
+                        lbl_HangT_Click(null, null);
                     break;
                 case "U":
-                    lbl_HangU_Click(null, null);
+                    if (lbl_HangU.Enabled)
+                        lbl_HangU_Click(null, null);
                     break;
                 case "V":
-                    lbl_HangV_Click(null, null);
+                    if (lbl_HangV.Enabled)
+                        lbl_HangV_Click(null, null);
                     break;
                 case "W":
-                    lbl_HangW_Click(null, null);
+                    if (lbl_HangW.Enabled)
+                        lbl_HangW_Click(null, null);
                     break;
                 case "X":
-                    lbl_HangX_Click(null, null);
+                    if (lbl_HangX.Enabled)
+                        lbl_HangX_Click(null, null);
                     break;
                 case "Y":
-                    lbl_HangY_Click(null, null);
+                    if (lbl_HangY.Enabled)
+                        lbl_HangY_Click(null, null);
                     break;
                 case "Z":
-                    lbl_HangZ_Click(null, null);
+                    if (lbl_HangZ.Enabled)
+                        lbl_HangZ_Click(null, null);
                     break;
             }
         }

@@ -270,6 +270,7 @@ namespace WordFlash.Tests
                 Ui.Raise(form, "OnKeyUp", new KeyEventArgs(Keys.R));
                 Assert.Equal("?-r?? 2?", Ui.Get<TextBox>(form, "tbHang_Answer").Text);
                 Ui.Raise(form, "OnKeyUp", new KeyEventArgs(Keys.Z));
+                Ui.Raise(form, "OnKeyUp", new KeyEventArgs(Keys.Z));
                 Assert.Equal(160, Ui.Get<ProgressBar>(form, "progBarHangLife").Value);
 
                 foreach (char letter in "CDEF")
