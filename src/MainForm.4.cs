@@ -470,9 +470,9 @@ lbl_HangS.BackColor=tmpColor;
 
 
             // The bar runs from 0 to 200 in proportion to lives left; e.g. 5 letters and 2 misses
-            // gives (5-2)/5*200 = 120. With no letters at all, TotalLife is 0, so 0/0 gives NaN
-            // and Convert.ToInt16 throws.
-            int progBarHangValue = Convert.ToInt16(Convert.ToDouble(CurHangmanTotalLife - CurHangmanMiss) / Convert.ToDouble(CurHangmanTotalLife) * 200);
+            // gives (5-2)/5*200 = 120. With no letters at all, TotalLife is 0 and the bar stays
+            // full.
+            int progBarHangValue = CurHangmanTotalLife == 0 ? 200 : Convert.ToInt16(Convert.ToDouble(CurHangmanTotalLife - CurHangmanMiss) / Convert.ToDouble(CurHangmanTotalLife) * 200);
             
             tbHang_Answer.Text = HangmanString;
 
@@ -482,8 +482,9 @@ lbl_HangS.BackColor=tmpColor;
             {
                 progBarHangLife.Value = progBarHangValue; 
                 // Zero masked positions means every letter has been revealed, so the round ends as
-                // correct.
-                if(CurHangmanMark==0)
+                // correct. A word with no letters to mask waits for Next instead, since ending the
+                // round while it is being set up would start the same word again.
+                if(CurHangmanMark==0 && CurHangmanTotalLife > 0)
                 {
                     
                     CheckHangmanAnswer(true);

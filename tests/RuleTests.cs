@@ -259,7 +259,7 @@ namespace WordFlash.Tests
         [Fact]
         public void HangmanMasksLettersOnlyAndEndsOutOfLives()
         {
-            using (MainForm form = Ui.Open("apple|apl|x-ray 2b|s|0|0|0", "bird|b|m|s|0|0|1", "cat|c|m|s|0|0|2",
+            using (MainForm form = Ui.Open("apple|apl|x-ray 2b|s|0|0|0", "bird|b|42|s|0|0|1", "cat|c|m|s|0|0|2",
                 "dog|d|m|s|0|0|3", "egg|e|m|s|0|0|4", "fish|f|m|s|0|0|5"))
             {
                 Ui.Get<RadioButton>(form, "rbHangMaskQ").Checked = true;
@@ -278,6 +278,7 @@ namespace WordFlash.Tests
                 Assert.Equal(1, Ui.Word(form, "apple").wWrong);
                 Assert.Equal(0, Ui.Word(form, "apple").wRight);
                 Assert.StartsWith("Q-2: bird", Ui.Get<TextBox>(form, "tbHang_Question").Text);
+                Assert.Equal("42", Ui.Get<TextBox>(form, "tbHang_Answer").Text);
             }
         }
 
