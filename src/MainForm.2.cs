@@ -810,10 +810,10 @@ namespace WordFlash
             
             if(tbNoProblems.Text != null)
             {
-                // Convert.ToInt16 throws on text that is not a number and on values outside the
-                // Int16 range, and Math.Abs throws on Int16.MinValue. A count of 0 or more than
-                // the list size falls back to the whole list.
-                NoTotalProblems = System.Math.Abs(System.Convert.ToInt16(tbNoProblems.Text.ToString()));
+                // Text that is not a number, or lies outside the Int16 range, counts as 0, and
+                // Math.Abs throws on Int16.MinValue. A count of 0 or more than the list size falls
+                // back to the whole list.
+                NoTotalProblems = System.Int16.TryParse(tbNoProblems.Text, out short tNoProblems) ? System.Math.Abs(tNoProblems) : 0;
                 if(NoTotalProblems > TotalDicIndex || NoTotalProblems <= 0)
                 {
                     NoTotalProblems = TotalDicIndex;
@@ -837,8 +837,9 @@ namespace WordFlash
             
             if(tbRepeatNo.Text != null)
             {
-                // Math.Abs turns a negative entry into its positive value.
-                NoRepeat = System.Math.Abs(System.Convert.ToInt16(tbRepeatNo.Text.ToString()));
+                // Math.Abs turns a negative entry into its positive value. Text that is not a
+                // number counts as 0.
+                NoRepeat = System.Int16.TryParse(tbRepeatNo.Text, out short tNoRepeat) ? System.Math.Abs(tNoRepeat) : 0;
                 if(NoRepeat < 0)
                 {
                     NoRepeat = 0;
@@ -877,9 +878,9 @@ namespace WordFlash
             
             if(tbPauseTime.Text != null)
             {
-                // The pause is in milliseconds. A value of 0 falls back to 5000, which is 5
-                // seconds.
-                AutoPauseTime = System.Math.Abs(System.Convert.ToInt16(tbPauseTime.Text.ToString()));
+                // The pause is in milliseconds. A value of 0, or text that is not a number in the
+                // Int16 range, falls back to 5000, which is 5 seconds.
+                AutoPauseTime = System.Int16.TryParse(tbPauseTime.Text, out short tPauseTime) ? System.Math.Abs(tPauseTime) : 0;
                 if(AutoPauseTime <= 0)
                 {
                     AutoPauseTime = 5000;
@@ -1208,8 +1209,9 @@ namespace WordFlash
             
             if (tbScoreGoal.Text != null)
             {
-                // The score goal is a percentage. Values outside 0 to 100 fall back to 90.
-                QAScoreGoal = System.Math.Abs(System.Convert.ToDouble(tbScoreGoal.Text.ToString()));
+                // The score goal is a percentage. Values outside 0 to 100, and text that is not a
+                // number (read as -1), fall back to 90.
+                QAScoreGoal = System.Double.TryParse(tbScoreGoal.Text, out double tScoreGoal) ? System.Math.Abs(tScoreGoal) : -1;
                 if (QAScoreGoal > 100 || QAScoreGoal < 0)
                 {
                     QAScoreGoal = 90;

@@ -105,6 +105,14 @@ namespace WordFlash.Tests
                 Ui.Get<TextBox>(form, "tbNoProblems").Text = "0";
                 Ui.Tab(form, 1);
                 Assert.Equal(6, form.NoTotalProblems);
+
+                Ui.Get<CheckBox>(form, "cbRepeat").Checked = true;
+                foreach (string box in new[] { "tbNoProblems", "tbPauseTime", "tbScoreGoal", "tbRepeatNo" })
+                    Ui.Get<TextBox>(form, box).Text = "";
+                Ui.Tab(form, 0);
+                Assert.Equal(6, form.NoTotalProblems);
+                Assert.Equal(5000, form.AutoPauseTime);
+                Assert.Equal("90", Ui.Get<TextBox>(form, "tbScoreGoal").Text);
             }
         }
 
