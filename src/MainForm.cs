@@ -468,8 +468,9 @@ namespace WordFlash
                 ofd.RestoreDirectory = true;
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
-                    // Initiate a new dictionary
-                    WordDic = new Dictionary<string, WordContent>();
+                    // Initiate a new dictionary. It replaces WordDic only once the whole file is
+                    // read, so a broken file leaves the open list and its save path together.
+                    Dictionary<string, WordContent> tWordDic = new Dictionary<string, WordContent>();
 
                     // Open file.
                     OPFile = ofd.FileName;
@@ -501,12 +502,14 @@ namespace WordFlash
                                 Convert.ToInt16(words[6].ToString()));
                             
                             // Add dictionary components.
-                            if (!WordDic.ContainsKey(words[0].ToString()))
-                                WordDic.Add(words[0].ToString().Replace(Environment.NewLine, "; "), tWC);
+                            if (!tWordDic.ContainsKey(words[0].ToString()))
+                                tWordDic.Add(words[0].ToString().Replace(Environment.NewLine, "; "), tWC);
 
                             // Number iteration
                             tDBCount++;
                         }
+
+                        WordDic = tWordDic;
 
                         // Data init for word finding
                         MaxDBIndex = 0;

@@ -101,6 +101,10 @@ namespace WordFlash.Tests
             Assert.Equal(new[] { "3", "0" }, Ui.Column(form, 4));
             Assert.Equal("WordFlash 2008 @ " + Path.GetFileName(path), form.Text);
             Assert.Equal("File open successful.", Ui.Status(form));
+
+            // A broken file leaves the open list as it was, so Replace cannot write part of it.
+            Ui.Answer(() => Ui.Click(form, "menu_Open"), Ui.File(".wfh", "cat|kat|a pet|The cat sleeps.|0|0|0", "cat"), "OK");
+            Assert.Equal(new[] { "apple", "bird" }, form.WordDic.Keys);
             form.Dispose();
         }
 
