@@ -677,7 +677,7 @@ namespace WordFlash
         {
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
 
-            saveFileDialog1.InitialDirectory = Application.ExecutablePath;
+            saveFileDialog1.InitialDirectory = Application.StartupPath;
             saveFileDialog1.Filter = "text files (*.txt)|*.txt|All files (*.*)|*.*";
             saveFileDialog1.Title = "Save new list";
             saveFileDialog1.FilterIndex = 1;

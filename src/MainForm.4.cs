@@ -711,7 +711,7 @@ lbl_HangS.BackColor=tmpColor;
             try
             {
                 OpenFileDialog open = new OpenFileDialog();
-                open.InitialDirectory = Application.ExecutablePath;
+                open.InitialDirectory = Application.StartupPath;
                 open.Filter = "Text files (*.txt)|*.txt";
                 open.FilterIndex = 1;
 

@@ -462,7 +462,7 @@ namespace WordFlash
             try
             {
                 OpenFileDialog ofd = new OpenFileDialog();
-                ofd.InitialDirectory = Application.ExecutablePath;
+                ofd.InitialDirectory = Application.StartupPath;
                 ofd.Filter = "WordFlash files (*.wfh)|*.wfh|All files (*.*)|*.*";
                 ofd.FilterIndex = 1;
                 ofd.RestoreDirectory = true;
@@ -795,7 +795,7 @@ namespace WordFlash
         {
             // Prepare save file dialog
             SaveFileDialog sfd = new SaveFileDialog();
-            sfd.InitialDirectory = Application.ExecutablePath;
+            sfd.InitialDirectory = Application.StartupPath;
             sfd.Filter = "WordFlash files (*.wfh)|*.wfh|All files (*.*)|*.*";
             sfd.Title = "Save new file";
             sfd.FilterIndex = 1;
