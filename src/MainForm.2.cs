@@ -584,12 +584,12 @@ namespace WordFlash
                 {
                     WordDic.Remove(tbWord.Text);
                     UpdateWordList(true);
+
+                    toolStripCurState.ForeColor = System.Drawing.Color.Blue;
+                    toolStripCurState.Text = "Selected word successfully deleted.";
                 }
-                // The boxes are cleared and the status is set whether or not the user said yes.
+                // The boxes are cleared whether or not the user said yes.
                 ClearTextBox();
-                
-                toolStripCurState.ForeColor = System.Drawing.Color.Blue;
-                toolStripCurState.Text = "Selected word successfully deleted.";
             }
             else
             {
