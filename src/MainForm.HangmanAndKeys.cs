@@ -722,17 +722,12 @@ lbl_HangS.BackColor=tmpColor;
                     WordDic = new Dictionary<string, WordContent>();
                     OPFile = open.FileName;
 
-                    FileInfo TheFile = new FileInfo(OPFile);
-
                     int dIdx = 0;
                     using (StreamReader sr = new StreamReader(OPFile))
                     {
 
                         string[] brokenstring;
                         WordContent wContent;
-                        WordContent wContent1;
-                        WordContent wContent2;
-                        WordContent wContent3;
 
                         while ((ReadLineBuffer = sr.ReadLine()) != null)
                         {
@@ -753,21 +748,21 @@ lbl_HangS.BackColor=tmpColor;
                             }
                             else if (brokenstring.Length == 3)
                             {
-                                wContent1 = new WordContent(brokenstring[1].ToString(), brokenstring[2].ToString(), "", 0, 0, dIdx);
+                                wContent = new WordContent(brokenstring[1].ToString(), brokenstring[2].ToString(), "", 0, 0, dIdx);
                                 if (!WordDic.ContainsKey(brokenstring[0].ToString()))
-                                WordDic.Add(brokenstring[0].ToString(), wContent1);
+                                WordDic.Add(brokenstring[0].ToString(), wContent);
                             }
                             else if (brokenstring.Length == 2)
                             {
-                                wContent2 = new WordContent(brokenstring[1].ToString(), "", "", 0, 0, dIdx);
+                                wContent = new WordContent(brokenstring[1].ToString(), "", "", 0, 0, dIdx);
                                 if (!WordDic.ContainsKey(brokenstring[0].ToString()))
-                                WordDic.Add(brokenstring[0].ToString(), wContent2);
+                                WordDic.Add(brokenstring[0].ToString(), wContent);
                             }
                             else if (brokenstring.Length == 1)
                             {
-                                wContent3 = new WordContent("", "", "", 0, 0, dIdx);
+                                wContent = new WordContent("", "", "", 0, 0, dIdx);
                                 if (!WordDic.ContainsKey(brokenstring[0].ToString()))
-                                WordDic.Add(brokenstring[0].ToString(), wContent3);
+                                WordDic.Add(brokenstring[0].ToString(), wContent);
 
                             }
 
@@ -1086,11 +1081,9 @@ lbl_HangS.BackColor=tmpColor;
 
         private void lblSound_Click(object sender, EventArgs e)
         {
-            MainForm mainForm = new MainForm();
             // The dialog gets a reference to this form, so the symbols it adds through SetTbSound
             // go into this form's pronunciation box.
-            mainForm = this;
-            PhoneticsDlg phoneDlg = new PhoneticsDlg(ref mainForm);
+            PhoneticsDlg phoneDlg = new PhoneticsDlg(this);
             
             phoneDlg.Show();
         }

@@ -32,11 +32,8 @@ namespace WordFlash
                 // The flag is set before the window is shown, so this same call already copies the
                 // card text into the small window.
                 microFormOpen = true;
-                MainForm tParent = new MainForm();
-                tParent = this;
-
                 // open MicroFlashCard sheet and show the cards on LargeFlashCard sheet.
-                myMicroFlashCard = new MicroFlashCard(ref tParent);
+                myMicroFlashCard = new MicroFlashCard(this);
 
                 // The small window takes over the current colour, topmost state and opacity,
                 // because the main form is hidden while it is open.
@@ -210,11 +207,8 @@ namespace WordFlash
             if (cbMicroFlash.Checked == true && microFormOpen == false)
             {
                 microFormOpen = true;
-                MainForm tParent = new MainForm();
-                tParent = this;
-
                 // open MicroFlashCard sheet and show the cards on LargeFlashCard sheet.
-                myMicroFlashCard = new MicroFlashCard(ref tParent);
+                myMicroFlashCard = new MicroFlashCard(this);
 
                 myMicroFlashCard.SetMicroFlashBackColor = FCBackColor;
                 myMicroFlashCard.SetMicroFlashAlwaysOnTop = TopMost;

@@ -16,7 +16,7 @@ namespace WordFlash
         // Set when a step has ended, so the next part starts a new card face.
         private bool StepShown = true;
 
-        public MicroFlashCard(ref MainForm tParent)
+        public MicroFlashCard(MainForm tParent)
         {
             InitializeComponent();
             ParentMainForm = tParent;

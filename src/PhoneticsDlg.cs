@@ -16,7 +16,7 @@ namespace WordFlash
         // The main form whose Sound field gets the symbols.
         private MainForm ParentMainForm;
 
-        public PhoneticsDlg(ref MainForm tParent)
+        public PhoneticsDlg(MainForm tParent)
         {
             InitializeComponent();
             ParentMainForm = tParent;
