@@ -740,29 +740,29 @@ lbl_HangS.BackColor=tmpColor;
                             {
                                 // Fields are stored as read, with no trimming, so spaces around
                                 // '|' become part of the word key and of its values.
-                                wContent = new WordContent(brokenstring[1].ToString(), brokenstring[2].ToString(), brokenstring[3].ToString(), 0, 0, dIdx);
+                                wContent = new WordContent(brokenstring[1], brokenstring[2], brokenstring[3], 0, 0, dIdx);
                                 // The first copy of a word wins; later duplicates are dropped
                                 // without a message.
-                                if(!WordDic.ContainsKey(brokenstring[0].ToString()))
-                                   WordDic.Add(brokenstring[0].ToString(), wContent);
+                                if(!WordDic.ContainsKey(brokenstring[0]))
+                                   WordDic.Add(brokenstring[0], wContent);
                             }
                             else if (brokenstring.Length == 3)
                             {
-                                wContent = new WordContent(brokenstring[1].ToString(), brokenstring[2].ToString(), "", 0, 0, dIdx);
-                                if (!WordDic.ContainsKey(brokenstring[0].ToString()))
-                                WordDic.Add(brokenstring[0].ToString(), wContent);
+                                wContent = new WordContent(brokenstring[1], brokenstring[2], "", 0, 0, dIdx);
+                                if (!WordDic.ContainsKey(brokenstring[0]))
+                                WordDic.Add(brokenstring[0], wContent);
                             }
                             else if (brokenstring.Length == 2)
                             {
-                                wContent = new WordContent(brokenstring[1].ToString(), "", "", 0, 0, dIdx);
-                                if (!WordDic.ContainsKey(brokenstring[0].ToString()))
-                                WordDic.Add(brokenstring[0].ToString(), wContent);
+                                wContent = new WordContent(brokenstring[1], "", "", 0, 0, dIdx);
+                                if (!WordDic.ContainsKey(brokenstring[0]))
+                                WordDic.Add(brokenstring[0], wContent);
                             }
                             else if (brokenstring.Length == 1)
                             {
                                 wContent = new WordContent("", "", "", 0, 0, dIdx);
-                                if (!WordDic.ContainsKey(brokenstring[0].ToString()))
-                                WordDic.Add(brokenstring[0].ToString(), wContent);
+                                if (!WordDic.ContainsKey(brokenstring[0]))
+                                WordDic.Add(brokenstring[0], wContent);
 
                             }
 

@@ -24,21 +24,21 @@ namespace WordFlash
                 tbQA_Question.Text = "Q-" + (tQIndex + 1) + ": " + this.WordList.Rows[tQIndex].Cells[0].FormattedValue.ToString()
                     + " [" + this.WordList.Rows[tQIndex].Cells[1].FormattedValue.ToString() + "]";
 
-                tbQA_Answer1.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[0].ToString())].Cells[2].FormattedValue.ToString();
-                tbQA_Answer2.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[1].ToString())].Cells[2].FormattedValue.ToString();
-                tbQA_Answer3.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[2].ToString())].Cells[2].FormattedValue.ToString();
-                tbQA_Answer4.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[3].ToString())].Cells[2].FormattedValue.ToString();
-                tbQA_Answer5.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[4].ToString())].Cells[2].FormattedValue.ToString();
+                tbQA_Answer1.Text = this.WordList.Rows[QAWord[0]].Cells[2].FormattedValue.ToString();
+                tbQA_Answer2.Text = this.WordList.Rows[QAWord[1]].Cells[2].FormattedValue.ToString();
+                tbQA_Answer3.Text = this.WordList.Rows[QAWord[2]].Cells[2].FormattedValue.ToString();
+                tbQA_Answer4.Text = this.WordList.Rows[QAWord[3]].Cells[2].FormattedValue.ToString();
+                tbQA_Answer5.Text = this.WordList.Rows[QAWord[4]].Cells[2].FormattedValue.ToString();
             }
             else
             {
                 tbQA_Question.Text = "Q-" + (tQIndex + 1) + ": " + this.WordList.Rows[tQIndex].Cells[2].FormattedValue.ToString();
 
-                tbQA_Answer1.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[0].ToString())].Cells[0].FormattedValue.ToString();
-                tbQA_Answer2.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[1].ToString())].Cells[0].FormattedValue.ToString();
-                tbQA_Answer3.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[2].ToString())].Cells[0].FormattedValue.ToString();
-                tbQA_Answer4.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[3].ToString())].Cells[0].FormattedValue.ToString();
-                tbQA_Answer5.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[4].ToString())].Cells[0].FormattedValue.ToString();
+                tbQA_Answer1.Text = this.WordList.Rows[QAWord[0]].Cells[0].FormattedValue.ToString();
+                tbQA_Answer2.Text = this.WordList.Rows[QAWord[1]].Cells[0].FormattedValue.ToString();
+                tbQA_Answer3.Text = this.WordList.Rows[QAWord[2]].Cells[0].FormattedValue.ToString();
+                tbQA_Answer4.Text = this.WordList.Rows[QAWord[3]].Cells[0].FormattedValue.ToString();
+                tbQA_Answer5.Text = this.WordList.Rows[QAWord[4]].Cells[0].FormattedValue.ToString();
             }
 
             // Scales progress to 0..200, so the bar's Maximum is assumed to be 200. For example,
@@ -123,21 +123,21 @@ namespace WordFlash
 
                     // Cell 2 holds the meaning and cell 0 the word. Word-first questions offer
                     // meanings as choices, and meaning-first questions offer words.
-                    tbQA_Answer1.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[0].ToString())].Cells[2].FormattedValue.ToString();
-                    tbQA_Answer2.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[1].ToString())].Cells[2].FormattedValue.ToString();
-                    tbQA_Answer3.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[2].ToString())].Cells[2].FormattedValue.ToString();
-                    tbQA_Answer4.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[3].ToString())].Cells[2].FormattedValue.ToString();
-                    tbQA_Answer5.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[4].ToString())].Cells[2].FormattedValue.ToString();
+                    tbQA_Answer1.Text = this.WordList.Rows[QAWord[0]].Cells[2].FormattedValue.ToString();
+                    tbQA_Answer2.Text = this.WordList.Rows[QAWord[1]].Cells[2].FormattedValue.ToString();
+                    tbQA_Answer3.Text = this.WordList.Rows[QAWord[2]].Cells[2].FormattedValue.ToString();
+                    tbQA_Answer4.Text = this.WordList.Rows[QAWord[3]].Cells[2].FormattedValue.ToString();
+                    tbQA_Answer5.Text = this.WordList.Rows[QAWord[4]].Cells[2].FormattedValue.ToString();
                 }
                 else
                 {
                     tbQA_Question.Text = "Q-" + (tQIndex + 1) + ": " + this.WordList.Rows[RandIndex].Cells[2].FormattedValue.ToString();
 
-                    tbQA_Answer1.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[0].ToString())].Cells[0].FormattedValue.ToString();
-                    tbQA_Answer2.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[1].ToString())].Cells[0].FormattedValue.ToString();
-                    tbQA_Answer3.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[2].ToString())].Cells[0].FormattedValue.ToString();
-                    tbQA_Answer4.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[3].ToString())].Cells[0].FormattedValue.ToString();
-                    tbQA_Answer5.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[4].ToString())].Cells[0].FormattedValue.ToString();
+                    tbQA_Answer1.Text = this.WordList.Rows[QAWord[0]].Cells[0].FormattedValue.ToString();
+                    tbQA_Answer2.Text = this.WordList.Rows[QAWord[1]].Cells[0].FormattedValue.ToString();
+                    tbQA_Answer3.Text = this.WordList.Rows[QAWord[2]].Cells[0].FormattedValue.ToString();
+                    tbQA_Answer4.Text = this.WordList.Rows[QAWord[3]].Cells[0].FormattedValue.ToString();
+                    tbQA_Answer5.Text = this.WordList.Rows[QAWord[4]].Cells[0].FormattedValue.ToString();
                 }
             }
             else
@@ -148,21 +148,21 @@ namespace WordFlash
                     tbQA_Question.Text = "Q-" + (tQIndex + 1) + ": " + this.WordList.Rows[tQIndex].Cells[0].FormattedValue.ToString()
                         + " [" + this.WordList.Rows[tQIndex].Cells[1].FormattedValue.ToString() + "]";
 
-                    tbQA_Answer1.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[0].ToString())].Cells[2].FormattedValue.ToString();
-                    tbQA_Answer2.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[1].ToString())].Cells[2].FormattedValue.ToString();
-                    tbQA_Answer3.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[2].ToString())].Cells[2].FormattedValue.ToString();
-                    tbQA_Answer4.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[3].ToString())].Cells[2].FormattedValue.ToString();
-                    tbQA_Answer5.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[4].ToString())].Cells[2].FormattedValue.ToString();
+                    tbQA_Answer1.Text = this.WordList.Rows[QAWord[0]].Cells[2].FormattedValue.ToString();
+                    tbQA_Answer2.Text = this.WordList.Rows[QAWord[1]].Cells[2].FormattedValue.ToString();
+                    tbQA_Answer3.Text = this.WordList.Rows[QAWord[2]].Cells[2].FormattedValue.ToString();
+                    tbQA_Answer4.Text = this.WordList.Rows[QAWord[3]].Cells[2].FormattedValue.ToString();
+                    tbQA_Answer5.Text = this.WordList.Rows[QAWord[4]].Cells[2].FormattedValue.ToString();
                 }
                 else
                 {
                     tbQA_Question.Text = "Q-" + (tQIndex + 1) + ": " + this.WordList.Rows[tQIndex].Cells[2].FormattedValue.ToString();
 
-                    tbQA_Answer1.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[0].ToString())].Cells[0].FormattedValue.ToString();
-                    tbQA_Answer2.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[1].ToString())].Cells[0].FormattedValue.ToString();
-                    tbQA_Answer3.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[2].ToString())].Cells[0].FormattedValue.ToString();
-                    tbQA_Answer4.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[3].ToString())].Cells[0].FormattedValue.ToString();
-                    tbQA_Answer5.Text = this.WordList.Rows[System.Convert.ToInt16(QAWord[4].ToString())].Cells[0].FormattedValue.ToString();
+                    tbQA_Answer1.Text = this.WordList.Rows[QAWord[0]].Cells[0].FormattedValue.ToString();
+                    tbQA_Answer2.Text = this.WordList.Rows[QAWord[1]].Cells[0].FormattedValue.ToString();
+                    tbQA_Answer3.Text = this.WordList.Rows[QAWord[2]].Cells[0].FormattedValue.ToString();
+                    tbQA_Answer4.Text = this.WordList.Rows[QAWord[3]].Cells[0].FormattedValue.ToString();
+                    tbQA_Answer5.Text = this.WordList.Rows[QAWord[4]].Cells[0].FormattedValue.ToString();
                 }
             }
 
@@ -246,7 +246,7 @@ namespace WordFlash
             // every row can be picked as a distractor.
             draw = rnd.Next(0, tTotalTest);
 
-            return (int)(draw);
+            return draw;
         }
 
         /// <summary>

@@ -138,7 +138,7 @@ namespace WordFlash
             // Progress is scaled to 200 steps: position 5 of 10 (tCurIndex 4, NoTotalProblems 10)
             // gives 5 / 10 * 200 = 100. Convert.ToInt16 rounds to the nearest whole number, with
             // halves going to the even neighbour.
-            progressBarFC.Value = (int)System.Convert.ToInt16((System.Convert.ToDouble(tCurIndex + 1) / System.Convert.ToDouble(NoTotalProblems) * 200));
+            progressBarFC.Value = System.Convert.ToInt16((System.Convert.ToDouble(tCurIndex + 1) / System.Convert.ToDouble(NoTotalProblems) * 200));
             
             if(microFormOpen == true)
             {
@@ -303,7 +303,7 @@ namespace WordFlash
             } // endif(ShowFCWMeaning2 == true)
 
             // Same 200-step progress scale as the word-first mode.
-            progressBarFC.Value = (int)System.Convert.ToInt16((System.Convert.ToDouble(tCurIndex + 1) / System.Convert.ToDouble(NoTotalProblems) * 200));
+            progressBarFC.Value = System.Convert.ToInt16((System.Convert.ToDouble(tCurIndex + 1) / System.Convert.ToDouble(NoTotalProblems) * 200));
 
             if(microFormOpen == true)
             {
@@ -1198,7 +1198,7 @@ namespace WordFlash
             {
                 // Throws on text that is not a number and on values outside the Int16 range. A
                 // negative entry is made positive.
-                NoQAExample = System.Math.Abs(System.Convert.ToInt16(tbQANoAnsShow.Text.ToString()));
+                NoQAExample = System.Math.Abs(System.Convert.ToInt16(tbQANoAnsShow.Text));
             }
             
             if (tbScoreGoal.Text != null)

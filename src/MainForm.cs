@@ -475,7 +475,7 @@ namespace WordFlash
                     // Open file.
                     OPFile = ofd.FileName;
                     FileInfo fi2 = new FileInfo(OPFile);
-                    this.Text = "WordFlash 2008 @ " + fi2.Name.ToString();
+                    this.Text = "WordFlash 2008 @ " + fi2.Name;
 
                     int tDBCount = 0;
 
@@ -494,16 +494,16 @@ namespace WordFlash
                             // newline inside a line, so these replacements change nothing at this
                             // point.
                             WordContent tWC = new WordContent(
-                                words[1].ToString().Replace(Environment.NewLine, "; "),
-                                words[2].ToString().Replace(Environment.NewLine, "; "),
-                                words[3].ToString().Replace(Environment.NewLine, "; "),
-                                Convert.ToInt16(words[4].ToString()),
-                                Convert.ToInt16(words[5].ToString()),
-                                Convert.ToInt16(words[6].ToString()));
+                                words[1].Replace(Environment.NewLine, "; "),
+                                words[2].Replace(Environment.NewLine, "; "),
+                                words[3].Replace(Environment.NewLine, "; "),
+                                Convert.ToInt16(words[4]),
+                                Convert.ToInt16(words[5]),
+                                Convert.ToInt16(words[6]));
                             
                             // Add dictionary components.
-                            if (!tWordDic.ContainsKey(words[0].ToString()))
-                                tWordDic.Add(words[0].ToString().Replace(Environment.NewLine, "; "), tWC);
+                            if (!tWordDic.ContainsKey(words[0]))
+                                tWordDic.Add(words[0].Replace(Environment.NewLine, "; "), tWC);
 
                             // Number iteration
                             tDBCount++;
@@ -805,7 +805,7 @@ namespace WordFlash
                 // Save the new file.
                 SVFile = sfd.FileName;
                 FileInfo fi2 = new FileInfo(SVFile);
-                this.Text = "WordFlash 2008 @ " + fi2.Name.ToString();
+                this.Text = "WordFlash 2008 @ " + fi2.Name;
                 using (StreamWriter SaveFile = new StreamWriter(SVFile, false, Encoding.Unicode))
                 {
                     foreach (KeyValuePair<string, WordContent> tPair in WordDic)
@@ -977,7 +977,7 @@ namespace WordFlash
                 // This is the share of right answers in percent. For example, 3 right and 1 wrong
                 // gives 75.
                 CurQATotalScore
-                    = ((double)SingleQRight / (double)(SingleQRight + SingleQWrong)) * 100.0;
+                    = ((double)SingleQRight / (SingleQRight + SingleQWrong)) * 100.0;
             }
             else
             {
@@ -1022,7 +1022,7 @@ namespace WordFlash
 
             // Update progress bar
             progressBarFC.Value = Convert.ToInt16(
-                ((double)(tCurIndex + 1) / (double)NoTotalProblems) * 200.0);
+                ((double)(tCurIndex + 1) / NoTotalProblems) * 200.0);
         }
 
         #endregion
