@@ -183,7 +183,7 @@ namespace WordFlash
         /// </summary>
         private void GenerateQAExample(int tCurIndex)
         {
-            int tT;
+            int tRow;
             int j = 0;
             // QAWord is rebuilt for every question. The keys are answer slots 0..NoQAExample-1 and
             // the values are row indices, which the Show* methods read as QAWord[0]..QAWord[4].
@@ -191,16 +191,16 @@ namespace WordFlash
 
             while (j < NoQAExample)
             {
-                // Each pass draws a slot (written to ExampleRandOrder) and a candidate row tT. The
-                // pass is accepted only when the slot is still free and the row is not already
+                // Each pass draws a slot (written to ExampleRandOrder) and a candidate row tRow.
+                // The pass is accepted only when the slot is still free and the row is not already
                 // used, so the dictionary ends up mapping each slot to one distinct row.
-                tT = GenerateRandBoundEx(NoQAExample, TotalDicIndex);
+                tRow = GenerateRandBoundEx(NoQAExample, TotalDicIndex);
 
-                if (!(QAWord.ContainsKey(ExampleRandOrder) || QAWord.ContainsValue(tT)))
+                if (!(QAWord.ContainsKey(ExampleRandOrder) || QAWord.ContainsValue(tRow)))
                 {
                     // The first accepted slot always receives the correct row (tCurIndex), and its
-                    // tT is ignored. That is how the right answer lands at a random position among
-                    // the choices.
+                    // tRow is ignored. That is how the right answer lands at a random position
+                    // among the choices.
                     if (j == 0)
                     {
                         QAWord.Add(ExampleRandOrder, tCurIndex);
@@ -216,9 +216,9 @@ namespace WordFlash
                     {
                         // Later slots skip the correct row, so it appears exactly once. This needs
                         // at least NoQAExample distinct rows; with fewer, the loop never finishes.
-                        if (tT != tCurIndex)
+                        if (tRow != tCurIndex)
                         {
-                            QAWord.Add(ExampleRandOrder, tT);
+                            QAWord.Add(ExampleRandOrder, tRow);
                             j++;
                         }
                     }
