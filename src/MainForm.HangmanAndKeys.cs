@@ -1089,11 +1089,11 @@ lbl_HangS.BackColor=tmpColor;
         }
 
         /// <summary>
-        /// tIdx is ignored; this always selects the first tab.
+        /// Selects the tab with index tIdx.
         /// </summary>
         public void setIndexTabControlMain(int tIdx)
         {
-            tabControlMain.SelectedIndex = 0;
+            tabControlMain.SelectedIndex = tIdx;
         }
 
 

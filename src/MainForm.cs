@@ -54,19 +54,19 @@ namespace WordFlash
         // Max DB Index
         public int MaxDBIndex;
 
-        // Flag for showing of meaning first with json mode
+        // Flag for showing of the first step of meaning first
         public bool ShowFCWMeaning1
             = false;
 
-        // Flag for showing of the next step of meaning first with linear mode
+        // Flag for showing of the next step of meaning first
         public bool ShowFCWMeaning2
             = false;
 
-        // Flag for showing of word first with json mode
+        // Flag for showing of the first step of word first
         public bool ShowFCMWord1
             = false;
 
-        // Flag for showing of the next step of word first with linear mode
+        // Flag for showing of the next step of word first
         public bool ShowFCMWord2
             = false;
 
@@ -527,11 +527,11 @@ namespace WordFlash
                     // Init text field.
                     ClearTextBox();
 
-                    // flag for showing of Meaning or of Word with json mode init
+                    // flag for showing of Meaning or of Word at the first step init
                     ShowFCWMeaning1 = false;
                     ShowFCMWord1 = false;
 
-                    // flag for showing of Meaning or of Word with linear mode init
+                    // flag for showing of Meaning or of Word at the next step init
                     ShowFCWMeaning2 = false;
                     ShowFCMWord2 = false;
 
