@@ -8,7 +8,7 @@ using Xunit;
 namespace WordFlash.Tests
 {
     /// <summary>
-    /// The rules, branches and error paths that the jobs rest on.
+    /// The rules, branches and error paths that the features rest on.
     /// </summary>
     public class RuleTests
     {

@@ -7,12 +7,12 @@ using Xunit;
 namespace WordFlash.Tests
 {
     /// <summary>
-    /// One short test for each job of the window, acting through its own controls.
+    /// One short test for each feature of the window, acting through its own controls.
     /// </summary>
-    public class JobTests
+    public class FeatureTests
     {
         [Fact]
-        public void Job01_KeepTheWordList()
+        public void KeepTheWordList()
         {
             using (MainForm form = Ui.Start())
             {
@@ -37,7 +37,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job02_FindAndPickAWord()
+        public void FindAndPickAWord()
         {
             using (MainForm form = Ui.Open(Ui.SixWords))
             {
@@ -59,7 +59,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job03_ResetAWordsScore()
+        public void ResetAWordsScore()
         {
             using (MainForm form = Ui.Open("apple|apl|a fruit|An apple a day.|4|2|0"))
             {
@@ -71,7 +71,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job04_PhoneticSymbols()
+        public void PhoneticSymbols()
         {
             using (MainForm form = Ui.Start())
             {
@@ -92,7 +92,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job05_OpenAList()
+        public void OpenAList()
         {
             MainForm form = Ui.Start();
             string path = Ui.File(".wfh", "apple|apl|a fruit|An apple a day.|3|1|7", "bird|berd|it flies|The bird sings.|0|2|8");
@@ -109,7 +109,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job06_SaveAList()
+        public void SaveAList()
         {
             using (MainForm form = Ui.Open("apple|apl|a fruit|An apple a day.|3|1|0"))
             {
@@ -126,7 +126,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job07_ImportATextList()
+        public void ImportATextList()
         {
             using (MainForm form = Ui.Start())
             {
@@ -143,7 +143,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job08_SaveTheListAsText()
+        public void SaveTheListAsText()
         {
             using (MainForm form = Ui.Open("apple|apl|a fruit|An apple a day.|3|1|0"))
             {
@@ -155,7 +155,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job09_Options()
+        public void Options()
         {
             using (MainForm form = Ui.Open(Ui.SixWords))
             {
@@ -169,7 +169,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job10_LookOfTheCards()
+        public void LookOfTheCards()
         {
             using (MainForm form = Ui.Start())
             {
@@ -182,7 +182,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job11_Window()
+        public void Window()
         {
             using (MainForm form = Ui.Start())
             {
@@ -194,7 +194,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job12_FlashCards()
+        public void FlashCards()
         {
             using (MainForm form = Ui.Open(Ui.SixWords))
             {
@@ -214,7 +214,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job13_SmallFlashCardWindow()
+        public void SmallFlashCardWindow()
         {
             using (MainForm form = Ui.Open(Ui.SixWords))
             {
@@ -240,7 +240,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job14_QuestionAndAnswerTest()
+        public void QuestionAndAnswerTest()
         {
             using (MainForm form = Ui.Open(Ui.SixWords))
             {
@@ -260,7 +260,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job15_Hangman()
+        public void Hangman()
         {
             using (MainForm form = Ui.Open(Ui.SixWords))
             {
@@ -275,7 +275,7 @@ namespace WordFlash.Tests
         }
 
         [Fact]
-        public void Job16_AboutAndQuit()
+        public void AboutAndQuit()
         {
             MainForm form = Ui.Start();
             Ui.Answer(() => Ui.Click(form, "aboutAToolStripMenuItem"), "OK");
