@@ -814,7 +814,8 @@ namespace WordFlash
         {
             PassBtnPressed(false);
 
-            // The underscore appears to serve as a placeholder argument to EnableHangmanKeys.
+            // The underscore is the "no letter" placeholder, which EnableHangmanKeys ignores when it
+            // enables all keys.
             EnableHangmanKeys(true, '_');
         }
         /// <summary>
